@@ -1,0 +1,15 @@
+namespace tk2dRuntime
+{
+	public interface ISpriteCollectionForceBuild
+	{
+		/// <summary>
+		/// Reports whether this object depends on the given sprite collection.
+		/// </summary>
+		bool UsesSpriteCollection(tk2dSpriteCollectionData spriteCollection);
+
+		/// <summary>
+		/// Returns nothing, so a failed rebuild cannot be reported here.
+		/// </summary>
+		void ForceBuild();
+	}
+}
